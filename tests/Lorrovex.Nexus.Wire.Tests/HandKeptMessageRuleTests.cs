@@ -150,9 +150,12 @@ public class HandKeptMessageRuleTests
                 else field.Accessor.SetValue(source, field.Accessor.GetValue(Filled(descriptor, 1)));
                 value = field.Accessor.GetValue(source);
 
+                // Each target variant holds another member of a oneof, so a member merges into
+                // itself in one variant and replaces another member in the next.
+                foreach (int variant in Enumerable.Range(0, Variants(descriptor)))
                 foreach (bool throughWire in new[] { false, true })
                 {
-                    var merged = Filled(descriptor, 0);
+                    var merged = Filled(descriptor, variant);
                     object old = field.Accessor.GetValue(merged) switch
                     {
                         IDictionary map => map.Keys.Cast<object>().ToList(),
