@@ -36,14 +36,7 @@ public class HandKeptMessageRuleTests
         RelationalSumVisibleInt32ColumnProductRequest.Descriptor,
     };
 
-    static void ForEachHandKept(Action<MessageDescriptor> check)
-    {
-        foreach (var descriptor in HandKept)
-        {
-            try { check(descriptor); }
-            catch (Exception e) { throw new Exception(descriptor.FullName, e); }
-        }
-    }
+    static void ForEachHandKept(Action<MessageDescriptor> check) => ForEachMessage(HandKept, check);
 
     static IMessage New(MessageDescriptor descriptor) => (IMessage)Activator.CreateInstance(descriptor.ClrType);
 

@@ -82,9 +82,15 @@ public class MessageRoundTripTests
     {
         Assert.Equal(6, Schemas.Length);
         Assert.Equal(312 + 12, AllMessages().Count());
-        foreach (var descriptor in AllMessages())
+        ForEachMessage(AllMessages(), RoundTrip);
+    }
+
+    /// <summary>Runs the check on each message, naming the message that fails.</summary>
+    public static void ForEachMessage(IEnumerable<MessageDescriptor> descriptors, Action<MessageDescriptor> check)
+    {
+        foreach (var descriptor in descriptors)
         {
-            try { RoundTrip(descriptor); }
+            try { check(descriptor); }
             catch (Exception e) { throw new Exception(descriptor.FullName, e); }
         }
     }

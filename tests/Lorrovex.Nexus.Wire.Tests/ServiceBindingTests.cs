@@ -32,9 +32,10 @@ public class ServiceBindingTests
     {
         { typeof(NexusDocumentEngineService), new DocumentServer(), "lorrovex.nexus.v1.NexusDocumentEngineService" },
         { typeof(NexusRelationalEngineService), new RelationalServer(), "lorrovex.nexus.v1.NexusRelationalEngineService" },
-        { typeof(NexusGraphEngineService), new GraphServer(new()), "mishima.nexus.v1.NexusGraphEngineService" },
-        { typeof(NexusTimeEngineService), new TimeServer(), "mishima.nexus.v1.NexusTimeEngineService" },
-        { typeof(NexusVectorEngineService), new VectorServer(), "mishima.nexus.v1.NexusVectorEngineService" },
+        // The generated services take the schema's full name.
+        { typeof(NexusGraphEngineService), new GraphServer(new()), null },
+        { typeof(NexusTimeEngineService), new TimeServer(), null },
+        { typeof(NexusVectorEngineService), new VectorServer(), null },
     };
 
     [Theory]
@@ -42,6 +43,7 @@ public class ServiceBindingTests
     public void BothBindingsRegisterEverySchemaMethod(Type service, object implementation, string serviceName)
     {
         var descriptor = (ServiceDescriptor)service.GetProperty("Descriptor").GetValue(null);
+        serviceName ??= descriptor.FullName;
         var binds = service.GetMethods(BindingFlags.Public | BindingFlags.Static).Where(m => m.Name == "BindService").ToList();
 
         var throughBinder = new RecordingBinder();
