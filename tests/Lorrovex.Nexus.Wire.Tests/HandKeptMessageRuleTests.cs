@@ -38,8 +38,6 @@ public class HandKeptMessageRuleTests
 
     static void ForEachHandKept(Action<MessageDescriptor> check) => ForEachMessage(HandKept, check);
 
-    static IMessage New(MessageDescriptor descriptor) => (IMessage)Activator.CreateInstance(descriptor.ClrType);
-
     static IMessage Parse(MessageDescriptor descriptor, byte[] bytes) => descriptor.Parser.ParseFrom(bytes);
 
     static object Default(FieldDescriptor field) => field.Accessor.GetValue(New(field.ContainingType));

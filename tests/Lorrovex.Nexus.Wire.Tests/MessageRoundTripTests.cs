@@ -30,7 +30,7 @@ public class MessageRoundTripTests
     /// </summary>
     public static IMessage Filled(MessageDescriptor descriptor, int variant, int depth = 0)
     {
-        var message = (IMessage)Activator.CreateInstance(descriptor.ClrType);
+        var message = New(descriptor);
         foreach (var field in descriptor.Fields.InDeclarationOrder())
         {
             var oneof = field.RealContainingOneof;
@@ -72,6 +72,8 @@ public class MessageRoundTripTests
         _ => throw new NotSupportedException(field.FieldType.ToString()),
     };
 
+    public static IMessage New(MessageDescriptor descriptor) => (IMessage)Activator.CreateInstance(descriptor.ClrType);
+
     public static IMessage CloneOf(IMessage message) => (IMessage)message.GetType().GetMethod("Clone").Invoke(message, null);
 
     public static int Variants(MessageDescriptor descriptor) =>
@@ -99,7 +101,7 @@ public class MessageRoundTripTests
     {
         // The class reaches its own entry of the embedded schema.
         Assert.Same(descriptor, descriptor.ClrType.GetProperty("Descriptor").GetValue(null));
-        Assert.Same(descriptor, ((IMessage)Activator.CreateInstance(descriptor.ClrType)).Descriptor);
+        Assert.Same(descriptor, New(descriptor).Descriptor);
 
         for (int variant = 0; variant < Variants(descriptor); variant++)
         {
