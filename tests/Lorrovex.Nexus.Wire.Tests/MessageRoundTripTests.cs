@@ -88,7 +88,7 @@ public class MessageRoundTripTests
     }
 
     /// <summary>Runs the check on each message, naming the message that fails.</summary>
-    public static void ForEachMessage(IEnumerable<MessageDescriptor> descriptors, Action<MessageDescriptor> check)
+    internal static void ForEachMessage(IEnumerable<MessageDescriptor> descriptors, Action<MessageDescriptor> check)
     {
         foreach (var descriptor in descriptors)
         {
