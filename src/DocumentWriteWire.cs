@@ -614,16 +614,16 @@ public sealed class DocumentWriteOperationWire : IMessage<DocumentWriteOperation
                     break;
                 case 34U:
                 {
-                    var converter = new DocumentIncrementFieldOpWire();
+                    var subBuilder = new DocumentIncrementFieldOpWire();
                     if (bodyCase_ == BodyOneofCase.Increment)
                     {
-                        converter.MergeFrom(Increment);
+                        subBuilder.MergeFrom(Increment);
                     }
 
-                    input.ReadMessage(converter);
+                    input.ReadMessage(subBuilder);
                     // Assigning the property switches the oneof to Increment, which drops any
                     // earlier UpsertUtf8 or Delete body decoded from the same input.
-                    Increment = converter;
+                    Increment = subBuilder;
                     break;
                 }
                 // Tag 40 is field 5 as a varint; a false value still selects the Delete case, so
